@@ -1,0 +1,10 @@
+namespace Erp.UI.Proc.PEElecPercCertGenProc
+{
+    public partial class taxTypePanel : Ice.Lib.Framework.EpiBasePanel
+    {
+        public taxTypePanel()
+        {
+            InitializeComponent();
+        }
+    }
+}
