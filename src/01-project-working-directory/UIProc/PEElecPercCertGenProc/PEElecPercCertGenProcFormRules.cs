@@ -619,6 +619,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
 					//* Detect If List Search Or Simple Direct Search Response...
 					if (taxCertSearchAdapter.TaxCertSearchList.TaxTranList.Count > 0)
 					{
+						retVal = true;
 						if(showSearch || loadFilter)
 						{
 							//* List Search.
@@ -733,7 +734,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
             string tblName = ea.Column.Table.TableName;
             switch(tblName)
             {
-                case "TaxTypeList":
+                case "SalesTaxList":
                     {
                         if(!TransChangeData)
                         {
@@ -757,7 +758,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
                         }
                     break;
                     }
-                case "ReportCategoryList":
+                case "TaxRptCatList":
                     {
                         if(!TransChangeData)
                         {
@@ -769,7 +770,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
                         }
                     break;
                     }
-                case "PaymentNumList":
+                case "CashHeadList":
                     {
                         if(!TransChangeData)
                         {
@@ -781,7 +782,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
                         }
                     break;
                     }
-                case "TaxCertList":
+                case "TaxTranList":
                     {
                         if(!TransChangeData)
                         {
