@@ -91,7 +91,7 @@ namespace Epicor.Server
                 foreach (DataColumn column in table.Columns)
                     column.ColumnMapping = MappingType.Attribute;
 
-            string path = Path.Combine(Path.GetDirectoryName(typeof(ListSearch).Assembly.Location), "SearchData.xml");
+            string path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ListSearch).Assembly.CodeBase).LocalPath), "SearchData.xml");
             if (!File.Exists(path))
                 throw new FileNotFoundException("The server's search data file is missing.", path);
             db.ReadXml(path, XmlReadMode.IgnoreSchema);
