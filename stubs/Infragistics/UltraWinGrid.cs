@@ -141,7 +141,7 @@ namespace Infragistics.Win.UltraWinGrid
             => BandsSerializer.FirstOrDefault(b => b.Key == listName) ?? BandsSerializer.FirstOrDefault();
     }
 
-    /// <summary>A row of the grid: the item at Index of the bound list.</summary>
+    /// <summary>A row of the grid: the item at Index of the bound list when the row was taken.</summary>
     public class UltraGridRow
     {
         readonly UltraGrid grid;
@@ -150,11 +150,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             this.grid = grid;
             Index = index;
+            ListObject = grid.ItemAt(index);
             Cells = new CellsCollection(this);
         }
 
         public int Index { get; }
-        public object ListObject => grid.ItemAt(Index);
+        /// <summary>The bound item of the row (kept when rows before it go).</summary>
+        public object ListObject { get; }
         public CellsCollection Cells { get; }
 
         public bool Selected
@@ -320,6 +322,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
+            view.MouseDown += (s, e) => { if (!view.ContainsFocus) view.Focus(); }; // a click gives the grid the keyboard (Mono's grid does not take it)
             view.CurrentCellChanged += (s, e) => CheckActiveRow();
             view.SelectionChanged += (s, e) => CheckActiveRow();
             view.DataError += OnDataError;

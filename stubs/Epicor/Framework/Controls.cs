@@ -223,6 +223,7 @@ namespace Ice.Lib.Framework
                         grid.DataMember = null;
                         grid.DataSource = view.dataView;
                         grid.AfterRowActivate += (s, e) => { if (grid.ActiveRow != null) view.Row = grid.ActiveRow.Index; };
+                        view.EpiViewNotification += (v, a) => { if (v.HasRow && v.Row < grid.Rows.Count) grid.ActiveRow = grid.Rows[v.Row]; };
                     }
                 }
                 else if (baseTrans.TryResolve(bound.EpiBinding, out view, out column))

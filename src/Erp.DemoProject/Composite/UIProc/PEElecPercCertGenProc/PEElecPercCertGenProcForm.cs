@@ -763,7 +763,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
 				int j = 0;
 				foreach (DataColumn col in ev.dataView.Table.PrimaryKey)
 				{
-					keys[j] = ev.dataView[ev.Row][col.ColumnName];
+					keys[j] = e.Rows[i].Cells[col.ColumnName].Value;
 					j++;
 				}
 				
