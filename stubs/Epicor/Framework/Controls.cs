@@ -115,6 +115,9 @@ namespace Ice.Lib.Framework
             if (control is EpiTokenDate)
             {
                 ((EpiTokenDate)control).DatePicker.ValueChanged += handler;
+                // Mono's DateTimePicker raises no ValueChanged when its check box is ticked (Windows does): read it after the click or key.
+                ((EpiTokenDate)control).DatePicker.MouseUp += (s, e) => changed();
+                ((EpiTokenDate)control).DatePicker.KeyUp += (s, e) => changed();
                 ((EpiTokenDate)control).CboTokenDate.ValueChanged += handler;
             }
             else if (control is EpiUltraCombo)
