@@ -118,16 +118,23 @@ namespace Ice.Lib.Searches
             Name = "BasicSearchForm";
             ClientSize = new System.Drawing.Size(640, 360);
             StartPosition = FormStartPosition.CenterScreen;
+            Button ok = AddOkCancel(this, grid);
+            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ok.PerformClick(); };
+        }
+
+        /// <summary>Fills a dialog with its content and OK/Cancel buttons; returns OK.</summary>
+        internal static Button AddOkCancel(Form dialog, Control content)
+        {
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
             var cancel = new Button { Text = "Cancel", Name = "btnCancel", DialogResult = DialogResult.Cancel };
             var ok = new Button { Text = "OK", Name = "btnOK", DialogResult = DialogResult.OK };
             buttons.Controls.Add(cancel);
             buttons.Controls.Add(ok);
-            Controls.Add(grid);
-            Controls.Add(buttons);
-            AcceptButton = ok;
-            CancelButton = cancel;
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) ok.PerformClick(); };
+            dialog.Controls.Add(content);
+            dialog.Controls.Add(buttons);
+            dialog.AcceptButton = ok;
+            dialog.CancelButton = cancel;
+            return ok;
         }
 
         /// <summary>Shows the table's rows; returns the picked rows, or null when cancelled.</summary>
@@ -222,15 +229,7 @@ namespace Ice.Lib.ServerDialogs
             if (Directory.Exists(root))
                 foreach (string dir in Directory.GetDirectories(root, "*", SearchOption.AllDirectories).OrderBy(d => d, StringComparer.Ordinal))
                     list.Items.Add(dir.Substring(root.TrimEnd(Path.DirectorySeparatorChar).Length + 1));
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
-            var cancel = new Button { Text = "Cancel", Name = "btnCancel", DialogResult = DialogResult.Cancel };
-            var ok = new Button { Text = "OK", Name = "btnOK", DialogResult = DialogResult.OK };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            Controls.Add(list);
-            Controls.Add(buttons);
-            AcceptButton = ok;
-            CancelButton = cancel;
+            BasicSearchForm.AddOkCancel(this, list);
         }
 
         public string SelectedSubPath

@@ -108,15 +108,22 @@ namespace Erp.Proxy.Proc
             SaveStore(store, DefaultsFile);
         }
 
+        /// <summary>The process set and company a row names (the defaults where empty).</summary>
+        private void ProcessKey(DataRow row, out string processID, out string company)
+        {
+            processID = row["ProcessID"].ToString().Trim();
+            if (processID.Length == 0)
+                processID = DefaultProcessID;
+            company = row["ProcessCompany"].ToString().Trim();
+            if (company.Length == 0)
+                company = Session.CompanyID;
+        }
+
         public void SaveProcessTask(string reportID, PEElecPercCertGenDataSet ds)
         {
             DataRow row = ParamRow(ds, false);
-            string processID = row["ProcessID"].ToString().Trim();
-            if (processID.Length == 0)
-                processID = DefaultProcessID;
-            string company = row["ProcessCompany"].ToString().Trim();
-            if (company.Length == 0)
-                company = Session.CompanyID;
+            string processID, company;
+            ProcessKey(row, out processID, out company);
 
             DataTable store = OpenStore(ProcessTasksFile);
             int taskNum = 1 + store.Rows.Cast<DataRow>()
@@ -136,12 +143,8 @@ namespace Erp.Proxy.Proc
         public void GetParamTaskDef(PEElecPercCertGenDataSet ds)
         {
             DataRow row = ParamRow(ds, false);
-            string processID = row["ProcessID"].ToString().Trim();
-            if (processID.Length == 0)
-                processID = DefaultProcessID;
-            string company = row["ProcessCompany"].ToString().Trim();
-            if (company.Length == 0)
-                company = Session.CompanyID;
+            string processID, company;
+            ProcessKey(row, out processID, out company);
             long taskNum = Num(row["ProcessTaskNum"]);
 
             DataRow saved = OpenStore(ProcessTasksFile).Rows.Cast<DataRow>().FirstOrDefault(r =>
