@@ -97,8 +97,9 @@ namespace Tests
                 Screen.Key(grid, Keys.Delete);
                 Assert.Equal(new[] { "ANDINA", "INCAMET", "SELVA" }, Values(grid, "CustID"));
 
-                grid.CurrentCell = grid.Rows[1].Cells["CustID"];
-                Application.DoEvents();
+                // after a click on SELVA's cell, a click on INCAMET's row selector makes INCAMET the row that the Delete tool removes
+                Screen.Click(grid, grid.GetCellDisplayRectangle(grid.Columns["CustID"].Index, 2, false));
+                Screen.Click(grid, grid.GetCellDisplayRectangle(-1, 1, false));
                 screen.Tool("DeleteTool");
                 Assert.Equal(new[] { "ANDINA", "SELVA" }, Values(grid, "CustID"));
 

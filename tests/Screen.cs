@@ -94,6 +94,15 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>A left click in the middle of a rectangle of a control, as the mouse gives it.</summary>
+        public static void Click(Control target, System.Drawing.Rectangle where)
+        {
+            var point = (IntPtr)((where.Y + where.Height / 2) << 16 | (where.X + where.Width / 2));
+            foreach (int message in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { Message.Create(target.Handle, message, message == 0x201 ? (IntPtr)1 : IntPtr.Zero, point) });
+            Application.DoEvents();
+        }
+
         /// <summary>Runs the action on the next modal dialog that opens (a search, message or folder dialog).</summary>
         public static void OnDialog(Action<Form> answer)
         {

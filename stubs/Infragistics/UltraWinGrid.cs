@@ -323,6 +323,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
             view.MouseDown += (s, e) => { if (!view.ContainsFocus) view.Focus(); }; // a click gives the grid the keyboard (Mono's grid does not take it)
+            view.MouseClick += (s, e) => ActivateRowOfSelector(view.HitTest(e.X, e.Y)); // Mono's grid leaves the current row where it was
             view.CurrentCellChanged += (s, e) => CheckActiveRow();
             view.SelectionChanged += (s, e) => CheckActiveRow();
             view.DataError += OnDataError;
@@ -451,6 +452,16 @@ namespace Infragistics.Win.UltraWinGrid
                 // the grid cannot move now (e.g. in the middle of an edit)
             }
             CheckActiveRow();
+        }
+
+        /// <summary>A click on a row selector makes its row the active row, as a click on a cell does; the selection (of ctrl-clicks too) stays.</summary>
+        void ActivateRowOfSelector(DataGridView.HitTestInfo hit)
+        {
+            if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0) return;
+            int[] selected = SelectedIndexes().ToArray();
+            SetActiveIndex(hit.RowIndex);
+            ClearSelection();
+            foreach (int i in selected) SelectRow(i, true);
         }
 
         int CurrentIndex()
