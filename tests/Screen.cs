@@ -89,8 +89,7 @@ namespace Tests
         /// <summary>Raises a key in a control as the keyboard would (the form sees it first: KeyPreview).</summary>
         public static void Key(Control target, Keys key)
         {
-            var message = Message.Create(target.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
-            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { message });
+            Send(target, 0x100, (IntPtr)(int)key, IntPtr.Zero);
             Application.DoEvents();
         }
 
@@ -98,9 +97,14 @@ namespace Tests
         public static void Click(Control target, System.Drawing.Rectangle where)
         {
             var point = (IntPtr)((where.Y + where.Height / 2) << 16 | (where.X + where.Width / 2));
-            foreach (int message in new[] { 0x201, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { Message.Create(target.Handle, message, message == 0x201 ? (IntPtr)1 : IntPtr.Zero, point) });
+            Send(target, 0x201, (IntPtr)1, point);
+            Send(target, 0x202, IntPtr.Zero, point);
             Application.DoEvents();
+        }
+
+        static void Send(Control target, int message, IntPtr wParam, IntPtr lParam)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { Message.Create(target.Handle, message, wParam, lParam) });
         }
 
         /// <summary>Runs the action on the next modal dialog that opens (a search, message or folder dialog).</summary>
