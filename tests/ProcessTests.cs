@@ -182,7 +182,7 @@ namespace Tests
                 FillLists(screen);
                 SetOptions(screen);
                 screen.Tool("ProcessTool");
-                Assert.Single(Lines(screen, "SaveProcessTask Ice.UIRpt.PEElecPercCertGenProc ProcessID=PROCSET ProcessCompany=EPIC06 ProcessTaskNum=1 "));
+                Assert.Single(Lines(screen, "SaveProcessTask Erp.UIProc.PEElecPercCertGenProc ProcessID=PROCSET ProcessCompany=EPIC06 ProcessTaskNum=1 "));
             }
             using (var screen = new Screen(new ProcessArgs("EPIC06", "Erp", "PROCSET", 1), folder))
             {

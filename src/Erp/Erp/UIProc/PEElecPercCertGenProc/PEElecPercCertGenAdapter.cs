@@ -208,7 +208,7 @@ namespace Erp.Adapters
 
 			try
 			{
-				procBO.SaveProcessTask("Ice.UIRpt.PEElecPercCertGenProc", procData);    
+				procBO.SaveProcessTask("Erp.UIProc.PEElecPercCertGenProc", procData);    
 			}
 			catch 
 			{
