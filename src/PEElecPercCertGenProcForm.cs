@@ -206,69 +206,69 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_Copy = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_Paste = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
 			Infragistics.Win.UltraWinToolbars.UltraToolbar uToolbar_Navigation = new Infragistics.Win.UltraWinToolbars.UltraToolbar("Navigation Toolbar");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_File_E617 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_New_Der617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Delete_D617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Print_D617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_PrintPreview_D617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Generate_D617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool fileMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FileMenu");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_New = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Delete = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Print = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_PrintPreview = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Generate = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Exit = new Infragistics.Win.UltraWinToolbars.ButtonTool("ExitTool");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_Edit_Menu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool editMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("EditMenu");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Cut = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Copy = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Paste = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_Help_Menu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool helpMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("HelpMenu");
 			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Help_About = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_New_Dd = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool newTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("NewTool");
 			Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_Save = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool saveTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveTool");
 			Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_Delete_Dd = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool deleteTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("DeleteTool");
 			Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Exit_E617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ExitTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Cut_Afb = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool exitTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("ExitTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool cutTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("CutTool");
 			Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Copy_Afb = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool copyTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("CopyTool");
 			Infragistics.Win.Appearance appearance33 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance34 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Paste_A19 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool pasteTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PasteTool");
 			Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance36 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Help_About_E617 = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_Print_Db5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool aboutTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("AboutTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool printTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintTool");
 			Infragistics.Win.Appearance appearance37 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance38 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Standard_PrintPreview_Aeb = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool printPreviewTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrintPreviewTool");
 			Infragistics.Win.Appearance appearance39 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance40 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_Tools_Menu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
-			Infragistics.Win.UltraWinToolbars.StateButtonTool uTool_T_Customization = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_SaveUser = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_ShowMessages = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_Refresh = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_Options = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_ResetLayouts = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Act_Custom_SaveUser = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
-			Infragistics.Win.UltraWinToolbars.StateButtonTool uTool_View_T_Cust = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Fav_Man_Logo = new Infragistics.Win.UltraWinToolbars.ButtonTool("logoTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_ShowMessages_Edo = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_Refresh_F5f = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_T_Customization_Options_F5f = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Favorites_Man_DashbPrimarySearch = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool toolsMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ToolsMenu");
+			Infragistics.Win.UltraWinToolbars.StateButtonTool uTool_Tools_Customize = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Tools_SaveCustom = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Tools_TransUIUtil = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Tools_RefreshTranslation = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Tools_Options = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Tools_ResetLayouts = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool saveCustomTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("SaveCustomTool");
+			Infragistics.Win.UltraWinToolbars.StateButtonTool customizeTool = new Infragistics.Win.UltraWinToolbars.StateButtonTool("CustomizeTool", "");
+			Infragistics.Win.UltraWinToolbars.ButtonTool logoTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("logoTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool transUIUtilTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("TransUIUtilTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool refreshTranslationTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("RefreshTranslationTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool optionsTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("OptionsTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool primarySearchTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("PrimarySearchTool");
 			Infragistics.Win.Appearance appearance45 = new Infragistics.Win.Appearance();
-			Infragistics.Win.UltraWinToolbars.ButtonTool ultraTool_OpenParameters = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uTool_File_TAB_CreateNew_CI = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
-			Infragistics.Win.UltraWinToolbars.ControlContainerTool uTool_N_NavWindow = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_View_Menu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool polularReportsTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FavoritesMenu");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uMenuTool_Actions_Menu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
-			Infragistics.Win.UltraWinToolbars.PopupMenuTool uTool_Actions_TAB_SaveMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SaveMenuTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_Edit_Undo = new Infragistics.Win.UltraWinToolbars.ButtonTool("UndoTool");
-			Infragistics.Win.UltraWinToolbars.ButtonTool uTool_File_Generate = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool resetLayoutsTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("ResetLayoutsTool");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool newMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("NewMenuTool");
+			Infragistics.Win.UltraWinToolbars.ControlContainerTool navigationTool = new Infragistics.Win.UltraWinToolbars.ControlContainerTool("NavigationTool");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool viewMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ViewMenu");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool favoritesMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("FavoritesMenu");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool actionsMenu = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("ActionsMenu");
+			Infragistics.Win.UltraWinToolbars.PopupMenuTool saveMenuTool = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("SaveMenuTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool undoTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("UndoTool");
+			Infragistics.Win.UltraWinToolbars.ButtonTool generateTool = new Infragistics.Win.UltraWinToolbars.ButtonTool("GenerateTool");
 			Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane1 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedLeft, new System.Guid("811f1476-c9d0-4968-9de4-c7b829f3617b"));
 			Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("a662f961-2922-4afd-996c-7688cf68a06f"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("811f1476-c9d0-4968-9de4-c7b829f3617b"), -1);
 			
@@ -372,168 +372,168 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
             uToolbar_Menu,
             uToolbar_Standard,
             uToolbar_Navigation});
-			uMenuTool_File_E617.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_File_E617.SharedPropsInternal, "popupMenuTool8.SharedPropsInternal");
-			uMenuTool_File_E617.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            uTool_File_New_Der617,
-            uTool_File_Delete_D617,
-            uTool_File_Print_D617,
-            uTool_File_PrintPreview_D617,
-            uTool_File_Generate_D617,
+			fileMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(fileMenu.SharedPropsInternal, "popupMenuTool8.SharedPropsInternal");
+			fileMenu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            uTool_File_New,
+            uTool_File_Delete,
+            uTool_File_Print,
+            uTool_File_PrintPreview,
+            uTool_File_Generate,
             uTool_File_Exit});
-			uMenuTool_File_E617.ForceApplyResources = "SharedPropsInternal";
-			uMenuTool_Edit_Menu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_Edit_Menu.SharedPropsInternal, "popupMenuTool9.SharedPropsInternal");
+			fileMenu.ForceApplyResources = "SharedPropsInternal";
+			editMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(editMenu.SharedPropsInternal, "popupMenuTool9.SharedPropsInternal");
 			uTool_Edit_Cut.InstanceProps.IsFirstInGroup = true;
-			uMenuTool_Edit_Menu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+			editMenu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             uTool_Edit_Cut,
             uTool_Edit_Copy,
             uTool_Edit_Paste});
-			uMenuTool_Edit_Menu.ForceApplyResources = "SharedPropsInternal";
-			uMenuTool_Help_Menu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_Help_Menu.SharedPropsInternal, "popupMenuTool10.SharedPropsInternal");
-			uMenuTool_Help_Menu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+			editMenu.ForceApplyResources = "SharedPropsInternal";
+			helpMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(helpMenu.SharedPropsInternal, "popupMenuTool10.SharedPropsInternal");
+			helpMenu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             uTool_Help_About});
-			uMenuTool_Help_Menu.ForceApplyResources = "SharedPropsInternal";
+			helpMenu.ForceApplyResources = "SharedPropsInternal";
 			appearance25.Image = 0;
-			uTool_Standard_New_Dd.SharedPropsInternal.AppearancesLarge.Appearance = appearance25;
+			newTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance25;
 			appearance26.Image = 0;
-			uTool_Standard_New_Dd.SharedPropsInternal.AppearancesSmall.Appearance = appearance26;
-			resources.ApplyResources(uTool_Standard_New_Dd.SharedPropsInternal, "buttonTool19.SharedPropsInternal");
-			uTool_Standard_New_Dd.ForceApplyResources = "SharedPropsInternal";
+			newTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance26;
+			resources.ApplyResources(newTool.SharedPropsInternal, "buttonTool19.SharedPropsInternal");
+			newTool.ForceApplyResources = "SharedPropsInternal";
 			appearance27.Image = 2;
-			uTool_Standard_Save.SharedPropsInternal.AppearancesLarge.Appearance = appearance27;
+			saveTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance27;
 			appearance28.Image = 2;
-			uTool_Standard_Save.SharedPropsInternal.AppearancesSmall.Appearance = appearance28;
-			resources.ApplyResources(uTool_Standard_Save.SharedPropsInternal, "buttonTool20.SharedPropsInternal");
-			uTool_Standard_Save.ForceApplyResources = "SharedPropsInternal";
+			saveTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance28;
+			resources.ApplyResources(saveTool.SharedPropsInternal, "buttonTool20.SharedPropsInternal");
+			saveTool.ForceApplyResources = "SharedPropsInternal";
 			appearance29.Image = 3;
-			uTool_Standard_Delete_Dd.SharedPropsInternal.AppearancesLarge.Appearance = appearance29;
+			deleteTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance29;
 			appearance30.Image = 3;
-			uTool_Standard_Delete_Dd.SharedPropsInternal.AppearancesSmall.Appearance = appearance30;
-			resources.ApplyResources(uTool_Standard_Delete_Dd.SharedPropsInternal, "buttonTool21.SharedPropsInternal");
-			uTool_Standard_Delete_Dd.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlDel;
-			uTool_Standard_Delete_Dd.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_File_Exit_E617.SharedPropsInternal, "buttonTool22.SharedPropsInternal");
-			uTool_File_Exit_E617.ForceApplyResources = "SharedPropsInternal";
+			deleteTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance30;
+			resources.ApplyResources(deleteTool.SharedPropsInternal, "buttonTool21.SharedPropsInternal");
+			deleteTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlDel;
+			deleteTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(exitTool.SharedPropsInternal, "buttonTool22.SharedPropsInternal");
+			exitTool.ForceApplyResources = "SharedPropsInternal";
 			appearance31.Image = 4;
-			uTool_Edit_Cut_Afb.SharedPropsInternal.AppearancesLarge.Appearance = appearance31;
+			cutTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance31;
 			appearance32.Image = 4;
-			uTool_Edit_Cut_Afb.SharedPropsInternal.AppearancesSmall.Appearance = appearance32;
-			resources.ApplyResources(uTool_Edit_Cut_Afb.SharedPropsInternal, "buttonTool23.SharedPropsInternal");
-			uTool_Edit_Cut_Afb.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
-			uTool_Edit_Cut_Afb.ForceApplyResources = "SharedPropsInternal";
+			cutTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance32;
+			resources.ApplyResources(cutTool.SharedPropsInternal, "buttonTool23.SharedPropsInternal");
+			cutTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
+			cutTool.ForceApplyResources = "SharedPropsInternal";
 			appearance33.Image = 5;
-			uTool_Edit_Copy_Afb.SharedPropsInternal.AppearancesLarge.Appearance = appearance33;
+			copyTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance33;
 			appearance34.Image = 5;
-			uTool_Edit_Copy_Afb.SharedPropsInternal.AppearancesSmall.Appearance = appearance34;
-			resources.ApplyResources(uTool_Edit_Copy_Afb.SharedPropsInternal, "buttonTool24.SharedPropsInternal");
-			uTool_Edit_Copy_Afb.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
-			uTool_Edit_Copy_Afb.ForceApplyResources = "SharedPropsInternal";
+			copyTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance34;
+			resources.ApplyResources(copyTool.SharedPropsInternal, "buttonTool24.SharedPropsInternal");
+			copyTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
+			copyTool.ForceApplyResources = "SharedPropsInternal";
 			appearance35.Image = 6;
-			uTool_Edit_Paste_A19.SharedPropsInternal.AppearancesLarge.Appearance = appearance35;
+			pasteTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance35;
 			appearance36.Image = 6;
-			uTool_Edit_Paste_A19.SharedPropsInternal.AppearancesSmall.Appearance = appearance36;
-			resources.ApplyResources(uTool_Edit_Paste_A19.SharedPropsInternal, "buttonTool25.SharedPropsInternal");
-			uTool_Edit_Paste_A19.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
-			uTool_Edit_Paste_A19.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_Help_About_E617.SharedPropsInternal, "buttonTool26.SharedPropsInternal");
-			uTool_Help_About_E617.ForceApplyResources = "SharedPropsInternal";
+			pasteTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance36;
+			resources.ApplyResources(pasteTool.SharedPropsInternal, "buttonTool25.SharedPropsInternal");
+			pasteTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlV;
+			pasteTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(aboutTool.SharedPropsInternal, "buttonTool26.SharedPropsInternal");
+			aboutTool.ForceApplyResources = "SharedPropsInternal";
 			appearance37.Image = 8;
-			uTool_Standard_Print_Db5.SharedPropsInternal.AppearancesLarge.Appearance = appearance37;
+			printTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance37;
 			appearance38.Image = 8;
-			uTool_Standard_Print_Db5.SharedPropsInternal.AppearancesSmall.Appearance = appearance38;
-			resources.ApplyResources(uTool_Standard_Print_Db5.SharedPropsInternal, "buttonTool27.SharedPropsInternal");
-			uTool_Standard_Print_Db5.ForceApplyResources = "SharedPropsInternal";
+			printTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance38;
+			resources.ApplyResources(printTool.SharedPropsInternal, "buttonTool27.SharedPropsInternal");
+			printTool.ForceApplyResources = "SharedPropsInternal";
 			appearance39.Image = 7;
-			uTool_Standard_PrintPreview_Aeb.SharedPropsInternal.AppearancesLarge.Appearance = appearance39;
+			printPreviewTool.SharedPropsInternal.AppearancesLarge.Appearance = appearance39;
 			appearance40.Image = 7;
-			uTool_Standard_PrintPreview_Aeb.SharedPropsInternal.AppearancesSmall.Appearance = appearance40;
-			resources.ApplyResources(uTool_Standard_PrintPreview_Aeb.SharedPropsInternal, "buttonTool28.SharedPropsInternal");
-			uTool_Standard_PrintPreview_Aeb.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftP;
-			uTool_Standard_PrintPreview_Aeb.ForceApplyResources = "SharedPropsInternal";
-			uMenuTool_Tools_Menu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_Tools_Menu.SharedPropsInternal, "popupMenuTool11.SharedPropsInternal");
-			uTool_T_Customization.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.DisplayToolImage;
-			uMenuTool_Tools_Menu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            uTool_T_Customization,
-            uTool_T_Customization_SaveUser,
-            uTool_T_Customization_ShowMessages,
-            uTool_T_Customization_Refresh,
-            uTool_T_Customization_Options,
-            uTool_T_ResetLayouts});
-			uMenuTool_Tools_Menu.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_Act_Custom_SaveUser.SharedPropsInternal, "buttonTool34.SharedPropsInternal");
-			uTool_Act_Custom_SaveUser.ForceApplyResources = "SharedPropsInternal";
-			uTool_View_T_Cust.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.DisplayToolImage;
-			resources.ApplyResources(uTool_View_T_Cust.SharedPropsInternal, "stateButtonTool2.SharedPropsInternal");
-			uTool_View_T_Cust.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_Fav_Man_Logo.SharedPropsInternal, "buttonTool35.SharedPropsInternal");
-			uTool_Fav_Man_Logo.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_T_Customization_ShowMessages_Edo.SharedPropsInternal, "buttonTool36.SharedPropsInternal");
-			uTool_T_Customization_ShowMessages_Edo.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_T_Customization_Refresh_F5f.SharedPropsInternal, "buttonTool37.SharedPropsInternal");
-			uTool_T_Customization_Refresh_F5f.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_T_Customization_Options_F5f.SharedPropsInternal, "buttonTool38.SharedPropsInternal");
-			uTool_T_Customization_Options_F5f.ForceApplyResources = "SharedPropsInternal";
+			printPreviewTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance40;
+			resources.ApplyResources(printPreviewTool.SharedPropsInternal, "buttonTool28.SharedPropsInternal");
+			printPreviewTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlShiftP;
+			printPreviewTool.ForceApplyResources = "SharedPropsInternal";
+			toolsMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(toolsMenu.SharedPropsInternal, "popupMenuTool11.SharedPropsInternal");
+			uTool_Tools_Customize.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.DisplayToolImage;
+			toolsMenu.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
+            uTool_Tools_Customize,
+            uTool_Tools_SaveCustom,
+            uTool_Tools_TransUIUtil,
+            uTool_Tools_RefreshTranslation,
+            uTool_Tools_Options,
+            uTool_Tools_ResetLayouts});
+			toolsMenu.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(saveCustomTool.SharedPropsInternal, "buttonTool34.SharedPropsInternal");
+			saveCustomTool.ForceApplyResources = "SharedPropsInternal";
+			customizeTool.MenuDisplayStyle = Infragistics.Win.UltraWinToolbars.StateButtonMenuDisplayStyle.DisplayToolImage;
+			resources.ApplyResources(customizeTool.SharedPropsInternal, "stateButtonTool2.SharedPropsInternal");
+			customizeTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(logoTool.SharedPropsInternal, "buttonTool35.SharedPropsInternal");
+			logoTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(transUIUtilTool.SharedPropsInternal, "buttonTool36.SharedPropsInternal");
+			transUIUtilTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(refreshTranslationTool.SharedPropsInternal, "buttonTool37.SharedPropsInternal");
+			refreshTranslationTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(optionsTool.SharedPropsInternal, "buttonTool38.SharedPropsInternal");
+			optionsTool.ForceApplyResources = "SharedPropsInternal";
 			appearance45.Image = resources.GetObject("appearance17.Image");
-			uTool_Favorites_Man_DashbPrimarySearch.SharedPropsInternal.AppearancesSmall.Appearance = appearance45;
-			uTool_Favorites_Man_DashbPrimarySearch.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageAndText;
-			resources.ApplyResources(ultraTool_OpenParameters.SharedPropsInternal, "buttonTool40.SharedPropsInternal");
-			ultraTool_OpenParameters.ForceApplyResources = "SharedPropsInternal";
-			uTool_File_TAB_CreateNew_CI.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.SegmentedStateButton;
-			resources.ApplyResources(uTool_N_NavWindow.SharedPropsInternal, "controlContainerTool1.SharedPropsInternal");
-			uTool_N_NavWindow.ForceApplyResources = "SharedPropsInternal";
-			uMenuTool_View_Menu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_View_Menu.SharedPropsInternal, "popupMenuTool13.SharedPropsInternal");
-			uMenuTool_View_Menu.SharedPropsInternal.Visible = false;
-			uMenuTool_View_Menu.ForceApplyResources = "SharedPropsInternal";
-			polularReportsTool.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(polularReportsTool.SharedPropsInternal, "popupMenuTool14.SharedPropsInternal");
-			polularReportsTool.SharedPropsInternal.Visible = false;
-			polularReportsTool.ForceApplyResources = "SharedPropsInternal";
-			uMenuTool_Actions_Menu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
-			resources.ApplyResources(uMenuTool_Actions_Menu.SharedPropsInternal, "popupMenuTool15.SharedPropsInternal");
-			uMenuTool_Actions_Menu.SharedPropsInternal.Visible = false;
-			uMenuTool_Actions_Menu.ForceApplyResources = "SharedPropsInternal";
-			uTool_Actions_TAB_SaveMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.SegmentedStateButton;
-			uTool_Actions_TAB_SaveMenu.SharedPropsInternal.Visible = false;
-			resources.ApplyResources(uTool_Edit_Undo.SharedPropsInternal, "buttonTool41.SharedPropsInternal");
-			uTool_Edit_Undo.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlZ;
-			uTool_Edit_Undo.ForceApplyResources = "SharedPropsInternal";
-			resources.ApplyResources(uTool_File_Generate.SharedPropsInternal, "buttonTool42.SharedPropsInternal");
-			uTool_File_Generate.ForceApplyResources = "SharedPropsInternal";
+			primarySearchTool.SharedPropsInternal.AppearancesSmall.Appearance = appearance45;
+			primarySearchTool.SharedPropsInternal.DisplayStyle = Infragistics.Win.UltraWinToolbars.ToolDisplayStyle.ImageAndText;
+			resources.ApplyResources(resetLayoutsTool.SharedPropsInternal, "buttonTool40.SharedPropsInternal");
+			resetLayoutsTool.ForceApplyResources = "SharedPropsInternal";
+			newMenuTool.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.SegmentedStateButton;
+			resources.ApplyResources(navigationTool.SharedPropsInternal, "controlContainerTool1.SharedPropsInternal");
+			navigationTool.ForceApplyResources = "SharedPropsInternal";
+			viewMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(viewMenu.SharedPropsInternal, "popupMenuTool13.SharedPropsInternal");
+			viewMenu.SharedPropsInternal.Visible = false;
+			viewMenu.ForceApplyResources = "SharedPropsInternal";
+			favoritesMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(favoritesMenu.SharedPropsInternal, "popupMenuTool14.SharedPropsInternal");
+			favoritesMenu.SharedPropsInternal.Visible = false;
+			favoritesMenu.ForceApplyResources = "SharedPropsInternal";
+			actionsMenu.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.Standard;
+			resources.ApplyResources(actionsMenu.SharedPropsInternal, "popupMenuTool15.SharedPropsInternal");
+			actionsMenu.SharedPropsInternal.Visible = false;
+			actionsMenu.ForceApplyResources = "SharedPropsInternal";
+			saveMenuTool.DropDownArrowStyle = Infragistics.Win.UltraWinToolbars.DropDownArrowStyle.SegmentedStateButton;
+			saveMenuTool.SharedPropsInternal.Visible = false;
+			resources.ApplyResources(undoTool.SharedPropsInternal, "buttonTool41.SharedPropsInternal");
+			undoTool.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlZ;
+			undoTool.ForceApplyResources = "SharedPropsInternal";
+			resources.ApplyResources(generateTool.SharedPropsInternal, "buttonTool42.SharedPropsInternal");
+			generateTool.ForceApplyResources = "SharedPropsInternal";
 			this.baseToolbarsManager.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
-            uMenuTool_File_E617,
-            uMenuTool_Edit_Menu,
-            uMenuTool_Help_Menu,
-            uTool_Standard_New_Dd,
-            uTool_Standard_Save,
-            uTool_Standard_Delete_Dd,
-            uTool_File_Exit_E617,
-            uTool_Edit_Cut_Afb,
-            uTool_Edit_Copy_Afb,
-            uTool_Edit_Paste_A19,
-            uTool_Help_About_E617,
-            uTool_Standard_Print_Db5,
-            uTool_Standard_PrintPreview_Aeb,
-            uMenuTool_Tools_Menu,
-            uTool_Act_Custom_SaveUser,
-            uTool_View_T_Cust,
-            uTool_Fav_Man_Logo,
-            uTool_T_Customization_ShowMessages_Edo,
-            uTool_T_Customization_Refresh_F5f,
-            uTool_T_Customization_Options_F5f,
-            uTool_Favorites_Man_DashbPrimarySearch,
-            ultraTool_OpenParameters,
-            uTool_File_TAB_CreateNew_CI,
-            uTool_N_NavWindow,
-            uMenuTool_View_Menu,
-            polularReportsTool,
-            uMenuTool_Actions_Menu,
-            uTool_Actions_TAB_SaveMenu,
-            uTool_Edit_Undo,
-            uTool_File_Generate});
+            fileMenu,
+            editMenu,
+            helpMenu,
+            newTool,
+            saveTool,
+            deleteTool,
+            exitTool,
+            cutTool,
+            copyTool,
+            pasteTool,
+            aboutTool,
+            printTool,
+            printPreviewTool,
+            toolsMenu,
+            saveCustomTool,
+            customizeTool,
+            logoTool,
+            transUIUtilTool,
+            refreshTranslationTool,
+            optionsTool,
+            primarySearchTool,
+            resetLayoutsTool,
+            newMenuTool,
+            navigationTool,
+            viewMenu,
+            favoritesMenu,
+            actionsMenu,
+            saveMenuTool,
+            undoTool,
+            generateTool});
 			// 
 			// _EpiForm_Toolbars_Dock_Area_Left
 			// 
