@@ -739,10 +739,9 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
 			e.Cancel = true;
 			
 			// Indicated that we are doing an Add
-			string    binding = "";
 			trans.SetCurrentEvent(TransactionEvent.Add);
 			
-			binding = ((EpiUltraGrid)sender).EpiBinding;
+			string binding = ((EpiUltraGrid)sender).EpiBinding;
 			if (binding.Length > 0)
 			{
 				trans.GetNewRecord(binding);

@@ -202,8 +202,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
         protected override bool adapterGetDefaults()
         {
 			//* Retrieve AppServer default parameter values.
-            bool retVal = false;
-            retVal = adapter.GetDefaults();
+            bool retVal = adapter.GetDefaults();
             
 			//* Load parameter values into controls.
             if (ReportParmsView.dataView.Count > 0)
@@ -605,8 +604,7 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
                     whereClause = "LegalNumber <> '' AND CollectionType = 0 AND SourceModule = 'AR' ";
                 }
 
-                SearchOptions searchOptions = null;
-                searchOptions = new SearchOptions(showSearch ? Ice.Lib.Searches.SearchMode.ShowDialog : Ice.Lib.Searches.SearchMode.AutoSearch);
+                SearchOptions searchOptions = new SearchOptions(showSearch ? Ice.Lib.Searches.SearchMode.ShowDialog : Ice.Lib.Searches.SearchMode.AutoSearch);
                 searchOptions.PreLoadSearchFilter = whereClause;
                 searchOptions.DataSetMode = Ice.Lib.Searches.DataSetMode.NoDataSet;
                 //erase any pre-existing data in the adapter first
@@ -656,18 +654,14 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
         protected override bool adapterGetNewParameters()
         {
 			//* Retrieve new parameters record from AppServer.
-            bool newParams = true;
             clearFilters();
-            newParams = adapter.GetNewParameters();
-            return newParams;
+            return adapter.GetNewParameters();
         }
 
 		public string GetSortByOptionList()
 		{
 			//* return option string list for attribute SortBy
-            string DEoptionList = "";
-            DEoptionList = adapter.GetSortByOptionList();
-			return DEoptionList;
+            return adapter.GetSortByOptionList();
 		}
 
 
@@ -676,9 +670,9 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
             EpiDataView theView = (EpiDataView) EpiDataViews[viewName];
             using (DataView theTable = new DataView(theView.dataView.Table, "", theView.dataView.Table.PrimaryKey[0].ColumnName, DataViewRowState.CurrentRows))
             {
-                for (byte b1 = 0; b1 < values.Length; b1++)
+                for (int i = 0; i < values.Length; i++)
                 {
-                    DataRowView[] rows = theTable.FindRows((object) values[b1]);
+                    DataRowView[] rows = theTable.FindRows(values[i]);
                     foreach (DataRowView theRow in rows)
                     {
                         theRow.Delete();
@@ -705,9 +699,9 @@ namespace Erp.UI.Proc.PEElecPercCertGenProc
             EpiDataView theView = (EpiDataView) EpiDataViews[viewName];
             using (DataView theTable = new DataView(theView.dataView.Table, "", "SegmentCode", DataViewRowState.CurrentRows))
             {
-                for (byte b1 = 0; b1 < segmentCodes.Length; b1++)
+                for (int i = 0; i < segmentCodes.Length; i++)
                 {
-                    DataRowView[] rows = theTable.FindRows((object) segmentCodes[b1]);
+                    DataRowView[] rows = theTable.FindRows(segmentCodes[i]);
                     foreach (DataRowView theRow in rows)
                     {
                         theRow.Delete();

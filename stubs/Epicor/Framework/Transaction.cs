@@ -472,9 +472,8 @@ namespace Ice.Lib.Framework
 
         public bool GetNewParameters()
         {
-            bool result;
             adapterClearDataSets();
-            result = adapterGetNewParameters();
+            bool result = adapterGetNewParameters();
             NotifyParams();
             return result;
         }
