@@ -256,6 +256,9 @@ namespace Tests
                 adapter.GetNewParameters();
                 Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1));
                 Assert.Equal(1, param("AgentTaskNum"));
+                adapter.clearData();
+                Assert.True(adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1));
+                Assert.Equal("2", param("CustomerList"));
                 adapter.GetNewParameters();
                 adapter.ProcData.PEElecPercCertGenParam[0]["ProcessTaskNum"] = 1;
                 Assert.True(adapter.GetParamTaskDef());

@@ -91,7 +91,7 @@ namespace Erp.Adapters
 			{
 				tmpDataSet = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);                     
 				
-				if (procData.PEElecPercCertGenParam.Count > 0)
+				if (tmpDataSet.PEElecPercCertGenParam.Count > 0)
 				{
 					procData.Clear();
 					procData.Merge(tmpDataSet,false,System.Data.MissingSchemaAction.Ignore);
